@@ -5,6 +5,8 @@ using UnityEngine.Networking;
 [AddComponentMenu("BoneCracker Games/Realistic Car Controller/Network/UNet/RCC UNet Network")]
 public partial class RCC_UNetNetwork : NetworkBehaviour {
 
+	public struct VehicleTransform { public Vector3 position, rigidLinearVelocity, rigidAngularVelocity; public Quaternion rotation; }
+
 	public class SyncListVehicleTransform : SyncListStruct<VehicleTransform> {
 
 		/// <summary>
